@@ -3,7 +3,7 @@ namespace LightSwitchApplication
     using System;
     using System.ComponentModel;
     using System.Data;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.Objects;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
     using System.Security.Principal;
@@ -128,6 +128,15 @@ namespace LightSwitchApplication
         public IDataServiceQueryable<PromiseOrders> OrdersForUser()
         {
             return base.Details.Methods.OrdersForUser.CreateInvocation().Execute();
+        }
+        
+        /// <summary>
+        /// The definition of OrdersForUser: keeps the orders of the signed-in user.
+        /// </summary>
+        private void OrdersForUser_PreprocessQuery(ref global::System.Linq.IQueryable<PromiseOrders> query)
+        {
+            string userName = global::LightSwitchApplication.Application.Current.User.Name;
+            query = global::System.Linq.Queryable.Where(query, order => order.UserName == userName);
         }
         
         /// <summary>

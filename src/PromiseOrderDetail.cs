@@ -440,7 +440,6 @@ namespace LightSwitchApplication
             
             /// <summary>An interface representing the data for the PromiseOrderDetail entity.</summary>
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "14.0.0.0")]
-            [System.Diagnostics.DebuggerNonUserCode()]
             public interface IImplementation : Microsoft.LightSwitch.Internal.IEntityImplementation
             {
                 /// <summary>The value of the Id property in the data source. The Id property represents the primary key.</summary>

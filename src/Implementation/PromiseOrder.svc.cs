@@ -1,9 +1,13 @@
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("LightSwitchApplication", "PromiseOrderDetail_PromiseOrders", "PromiseOrders", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::LightSwitchApplication.Implementation.PromiseOrders), "PromiseOrderDetail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::LightSwitchApplication.Implementation.PromiseOrderDetail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("LightSwitchApplication", "PromiseOrderDetail_PromiseProduct", "PromiseProduct", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::LightSwitchApplication.Implementation.PromiseProduct), "PromiseOrderDetail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::LightSwitchApplication.Implementation.PromiseOrderDetail), true)]
+
 namespace LightSwitchApplication.Implementation
 {
     /// <summary>
     /// This class represents a conceptual model defined by data interfaces that developers use for working with different type schemas and different data models uniformly.
     /// </summary>
-    public class ApplicationData : System.Data.Objects.ObjectContext
+    public class ApplicationData : System.Data.Entity.Core.Objects.ObjectContext
     {
         /// <summary>
         /// Initializes a new ApplicationData object using the connection string found in the 'ApplicationData' section of the application configuration file.
@@ -24,7 +28,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// Initialize a new ApplicationData object.
         /// </summary>
-        public ApplicationData(global::System.Data.EntityClient.EntityConnection connection) : 
+        public ApplicationData(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "ApplicationData")
         {
         }
@@ -33,7 +37,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// There are no comments for PromiseOrderDetails in the entity model.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<PromiseOrderDetail> PromiseOrderDetails
+        public global::System.Data.Entity.Core.Objects.ObjectSet<PromiseOrderDetail> PromiseOrderDetails
         {
             get
             {
@@ -51,12 +55,12 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// This stays null until the PromiseOrderDetails getter is first read.
         /// </summary>
-        private global::System.Data.Objects.ObjectSet<PromiseOrderDetail> _PromiseOrderDetails;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<PromiseOrderDetail> _PromiseOrderDetails;
 
         /// <summary>
         /// There are no comments for PromiseOrdersSet in the entity model.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<PromiseOrders> PromiseOrdersSet
+        public global::System.Data.Entity.Core.Objects.ObjectSet<PromiseOrders> PromiseOrdersSet
         {
             get
             {
@@ -67,12 +71,12 @@ namespace LightSwitchApplication.Implementation
                 return _PromiseOrdersSet;
             }
         }
-        private global::System.Data.Objects.ObjectSet<PromiseOrders> _PromiseOrdersSet;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<PromiseOrders> _PromiseOrdersSet;
 
         /// <summary>
         /// There are no comments for PromiseProducts in the entity model.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<PromiseProduct> PromiseProducts
+        public global::System.Data.Entity.Core.Objects.ObjectSet<PromiseProduct> PromiseProducts
         {
             get
             {
@@ -83,7 +87,7 @@ namespace LightSwitchApplication.Implementation
                 return _PromiseProducts;
             }
         }
-        private global::System.Data.Objects.ObjectSet<PromiseProduct> _PromiseProducts;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<PromiseProduct> _PromiseProducts;
 
         #endregion
         #region AddTo Methods

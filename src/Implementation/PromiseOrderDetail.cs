@@ -7,10 +7,10 @@ namespace LightSwitchApplication.Implementation
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LightSwitchApplication", Name="PromiseOrderDetail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LightSwitchApplication", Name="PromiseOrderDetail")]
     [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "14.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode()]
-    public class PromiseOrderDetail : global::System.Data.Objects.DataClasses.EntityObject, global::LightSwitchApplication.PromiseOrderDetail.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation
+    public class PromiseOrderDetail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject, global::LightSwitchApplication.PromiseOrderDetail.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation
     {
         /// <summary>
         /// Entity key; the setter raises change events only when the value actually differs, so
@@ -51,7 +51,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Id
         {
@@ -74,7 +74,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public byte[] RowVersion
         {
@@ -82,7 +82,7 @@ namespace LightSwitchApplication.Implementation
             {
                 // GetValidValue hands back a copy of the array, so callers cannot change the
                 // stored token in place.
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(this._RowVersion);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(this._RowVersion);
             }
             set
             {
@@ -96,7 +96,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ProductQuantity
         {
@@ -116,7 +116,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PromiseOrderDetail_PromiseOrders
         {
@@ -154,7 +154,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PromiseOrderDetail_PromiseProduct
         {
@@ -190,18 +190,18 @@ namespace LightSwitchApplication.Implementation
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "PromiseOrderDetail_PromiseOrders", "PromiseOrders")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "PromiseOrderDetail_PromiseOrders", "PromiseOrders")]
         public global::LightSwitchApplication.Implementation.PromiseOrders PromiseOrders
         {
             get
             {
                 // Reads the related order through the relationship manager; returns null when the
                 // reference is not loaded or not set.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.PromiseOrders>("LightSwitchApplication.PromiseOrderDetail_PromiseOrders", "PromiseOrders").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.PromiseOrders>("LightSwitchApplication.PromiseOrderDetail_PromiseOrders", "PromiseOrders").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.PromiseOrders>("LightSwitchApplication.PromiseOrderDetail_PromiseOrders", "PromiseOrders").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.PromiseOrders>("LightSwitchApplication.PromiseOrderDetail_PromiseOrders", "PromiseOrders").Value = value;
             }
         }
         /// <summary>
@@ -209,11 +209,11 @@ namespace LightSwitchApplication.Implementation
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::LightSwitchApplication.Implementation.PromiseOrders> PromiseOrdersReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::LightSwitchApplication.Implementation.PromiseOrders> PromiseOrdersReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.PromiseOrders>("LightSwitchApplication.PromiseOrderDetail_PromiseOrders", "PromiseOrders");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.PromiseOrders>("LightSwitchApplication.PromiseOrderDetail_PromiseOrders", "PromiseOrders");
             }
             set
             {
@@ -221,7 +221,7 @@ namespace LightSwitchApplication.Implementation
                 // this keeps deserialization from clearing it.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LightSwitchApplication.Implementation.PromiseOrders>("LightSwitchApplication.PromiseOrderDetail_PromiseOrders", "PromiseOrders", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LightSwitchApplication.Implementation.PromiseOrders>("LightSwitchApplication.PromiseOrderDetail_PromiseOrders", "PromiseOrders", value);
                 }
             }
         }
@@ -231,16 +231,16 @@ namespace LightSwitchApplication.Implementation
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "PromiseOrderDetail_PromiseProduct", "PromiseProduct")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "PromiseOrderDetail_PromiseProduct", "PromiseProduct")]
         public global::LightSwitchApplication.Implementation.PromiseProduct PromiseProduct
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.PromiseProduct>("LightSwitchApplication.PromiseOrderDetail_PromiseProduct", "PromiseProduct").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.PromiseProduct>("LightSwitchApplication.PromiseOrderDetail_PromiseProduct", "PromiseProduct").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.PromiseProduct>("LightSwitchApplication.PromiseOrderDetail_PromiseProduct", "PromiseProduct").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.PromiseProduct>("LightSwitchApplication.PromiseOrderDetail_PromiseProduct", "PromiseProduct").Value = value;
             }
         }
         /// <summary>
@@ -248,17 +248,17 @@ namespace LightSwitchApplication.Implementation
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::LightSwitchApplication.Implementation.PromiseProduct> PromiseProductReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::LightSwitchApplication.Implementation.PromiseProduct> PromiseProductReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.PromiseProduct>("LightSwitchApplication.PromiseOrderDetail_PromiseProduct", "PromiseProduct");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::LightSwitchApplication.Implementation.PromiseProduct>("LightSwitchApplication.PromiseOrderDetail_PromiseProduct", "PromiseProduct");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LightSwitchApplication.Implementation.PromiseProduct>("LightSwitchApplication.PromiseOrderDetail_PromiseProduct", "PromiseProduct", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::LightSwitchApplication.Implementation.PromiseProduct>("LightSwitchApplication.PromiseOrderDetail_PromiseProduct", "PromiseProduct", value);
                 }
             }
         }

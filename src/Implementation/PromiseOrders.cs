@@ -7,10 +7,10 @@ namespace LightSwitchApplication.Implementation
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LightSwitchApplication", Name="PromiseOrders")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="LightSwitchApplication", Name="PromiseOrders")]
     [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "14.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCode()]
-    public class PromiseOrders : global::System.Data.Objects.DataClasses.EntityObject, global::LightSwitchApplication.PromiseOrders.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation
+    public class PromiseOrders : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject, global::LightSwitchApplication.PromiseOrders.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation
     {
         private int _Id;
         private byte[] _RowVersion;
@@ -39,7 +39,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Id
         {
@@ -62,7 +62,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public byte[] RowVersion
         {
@@ -70,7 +70,7 @@ namespace LightSwitchApplication.Implementation
             {
                 // A copy is returned, so editing the returned array does not change the stored
                 // concurrency token.
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(this._RowVersion);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(this._RowVersion);
             }
             set
             {
@@ -82,7 +82,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.DateTime OrderDate
         {
@@ -100,7 +100,7 @@ namespace LightSwitchApplication.Implementation
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string UserName
         {
@@ -123,21 +123,21 @@ namespace LightSwitchApplication.Implementation
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "PromiseOrderDetail_PromiseOrders", "PromiseOrderDetail")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::LightSwitchApplication.Implementation.PromiseOrderDetail> PromiseOrderDetails
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("LightSwitchApplication", "PromiseOrderDetail_PromiseOrders", "PromiseOrderDetail")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::LightSwitchApplication.Implementation.PromiseOrderDetail> PromiseOrderDetails
         {
             get
             {
                 // Lines of this order, reached through the same association name that
                 // PromiseOrderDetail uses for its order reference.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::LightSwitchApplication.Implementation.PromiseOrderDetail>("LightSwitchApplication.PromiseOrderDetail_PromiseOrders", "PromiseOrderDetail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::LightSwitchApplication.Implementation.PromiseOrderDetail>("LightSwitchApplication.PromiseOrderDetail_PromiseOrders", "PromiseOrderDetail");
             }
             set
             {
                 // Null is ignored so a serializer cannot detach the existing collection.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::LightSwitchApplication.Implementation.PromiseOrderDetail>("LightSwitchApplication.PromiseOrderDetail_PromiseOrders", "PromiseOrderDetail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::LightSwitchApplication.Implementation.PromiseOrderDetail>("LightSwitchApplication.PromiseOrderDetail_PromiseOrders", "PromiseOrderDetail", value);
                 }
             }
         }

@@ -12,24 +12,24 @@ namespace LightSwitchApplication.Implementation
     public class __DataServiceFactory : global::Microsoft.LightSwitch.ServerGenerated.Implementation.DataServiceFactory
     {
         /// <summary>
-        /// Only ApplicationDataService is created here; other types go to the base factory.
+        /// Only ApplicationData is created here; other types go to the base factory.
         /// </summary>
         protected override global::Microsoft.LightSwitch.IDataService CreateDataService(global::System.Type dataServiceType)
         {
-            if ((dataServiceType == typeof(global::LightSwitchApplication.ApplicationDataService)))
+            if ((dataServiceType == typeof(global::LightSwitchApplication.ApplicationData)))
             {
-                return new global::LightSwitchApplication.ApplicationDataService();
+                return new global::LightSwitchApplication.ApplicationData();
             }
             return base.CreateDataService(dataServiceType);
         }
         
         /// <summary>
-        /// Pairs ApplicationDataService with its Entity Framework implementation; other services
+        /// Pairs ApplicationData with its Entity Framework implementation; other services
         /// fall back to the base.
         /// </summary>
         protected override global::Microsoft.LightSwitch.Internal.IDataServiceImplementation CreateDataServiceImplementation<TDataService>(TDataService dataService)
         {
-            if ((typeof(TDataService) == typeof(global::LightSwitchApplication.ApplicationDataService)))
+            if ((typeof(TDataService) == typeof(global::LightSwitchApplication.ApplicationData)))
             {
                 return new global::LightSwitchApplication.Implementation.ApplicationDataServiceImplementation(((global::Microsoft.LightSwitch.IDataService)(dataService)));
             }
