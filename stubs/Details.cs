@@ -153,7 +153,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             implementation.Initialize(details);
             if (LoadedImplementation == null)
             {
-                entry.created(entity);
+                entry.Created(entity);
             }
         }
 
@@ -231,11 +231,11 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public sealed class Entry
         {
-            internal readonly Action<TEntity> created;
+            internal readonly Action<TEntity> Created;
 
             public Entry(Func<EntitySet<TEntity>, TEntity> createNew, Action<TEntity> created, Func<TEntity, bool> allowSaveWithErrors)
             {
-                this.created = created;
+                Created = created;
                 EntitySet<TEntity>.CreateNew = createNew;
                 entry = this;
             }

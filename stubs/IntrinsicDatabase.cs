@@ -18,6 +18,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
         private readonly Dictionary<string, EntitySet> schema;
         private readonly List<ReferentialConstraint> foreignKeys;
         private Dictionary<string, Dictionary<object, Dictionary<string, object>>> tables;
+        private Dictionary<string, int> identities;
         private long rowVersion;
 
         private IntrinsicDatabase(EntityContainer storeContainer)
@@ -25,6 +26,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             schema = storeContainer.BaseEntitySets.OfType<EntitySet>().ToDictionary(set => set.Name);
             foreignKeys = storeContainer.BaseEntitySets.OfType<AssociationSet>().SelectMany(set => set.ElementType.ReferentialConstraints).ToList();
             tables = schema.Keys.ToDictionary(name => name, name => new Dictionary<object, Dictionary<string, object>>());
+            identities = schema.Keys.ToDictionary(name => name, name => 0);
         }
 
         public static IntrinsicDatabase Open(string connectionString, EntityContainer storeContainer)
@@ -54,6 +56,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             lock (this)
             {
                 Dictionary<string, Dictionary<object, Dictionary<string, object>>> copy = tables.ToDictionary(t => t.Key, t => t.Value.ToDictionary(r => r.Key, r => new Dictionary<string, object>(r.Value)));
+                Dictionary<string, int> identity = new Dictionary<string, int>(identities);
                 long version = rowVersion;
                 List<Change> ordered = changes.Where(c => c.State == EntityState.Added).OrderBy(c => Depth(c.Table))
                     .Concat(changes.Where(c => c.State == EntityState.Modified))
@@ -88,7 +91,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
                         }
                         else if (property.StoreGeneratedPattern == StoreGeneratedPattern.Identity)
                         {
-                            change.Values[property.Name] = change.State == EntityState.Added ? (rows.Keys.Count == 0 ? 0 : rows.Keys.Max(k => (int)k)) + 1 : change.Original[property.Name];
+                            change.Values[property.Name] = change.State == EntityState.Added ? ++identity[change.Table] : change.Original[property.Name];
                         }
                         else if (!property.Nullable && change.Values[property.Name] == null)
                         {
@@ -109,6 +112,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
                     }
                 }
                 tables = copy;
+                identities = identity;
                 rowVersion = version;
                 return ordered;
             }

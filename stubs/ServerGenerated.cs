@@ -218,10 +218,10 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
                     }
                 }
             }
-            IList<IntrinsicDatabase.Change> saved = Database.Save(changes.Values.ToList());
-            foreach (IntrinsicDatabase.Change change in saved.Where(c => c.State != EntityState.Deleted))
+            Dictionary<IntrinsicDatabase.Change, object> entities = changes.ToDictionary(c => c.Value, c => c.Key);
+            foreach (IntrinsicDatabase.Change change in Database.Save(changes.Values.ToList()).Where(c => c.State != EntityState.Deleted))
             {
-                CurrentValueRecord current = Context.ObjectStateManager.GetObjectStateEntry(changes.First(c => c.Value == change).Key).CurrentValues;
+                CurrentValueRecord current = Context.ObjectStateManager.GetObjectStateEntry(entities[change]).CurrentValues;
                 foreach (KeyValuePair<string, object> column in change.Values)
                 {
                     int ordinal = current.GetOrdinal(column.Key);
