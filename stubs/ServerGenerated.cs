@@ -95,6 +95,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
     {
         private TContext context;
         private string databaseConnectionString;
+        private IntrinsicDatabase database;
 
         protected DataServiceImplementation(IDataService dataService)
         {
@@ -109,8 +110,12 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
         {
             get
             {
-                EntityContainer storeContainer = Context.MetadataWorkspace.GetItems<EntityContainer>(DataSpace.SSpace).Single();
-                return IntrinsicDatabase.Open(databaseConnectionString, storeContainer);
+                if (database == null)
+                {
+                    EntityContainer storeContainer = Context.MetadataWorkspace.GetItems<EntityContainer>(DataSpace.SSpace).Single();
+                    database = IntrinsicDatabase.Open(databaseConnectionString, storeContainer);
+                }
+                return database;
             }
         }
 
