@@ -31,7 +31,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         internal abstract object GetItem(object details);
     }
 
-    public abstract class DetailsEntry<TDetails, TData> : DetailsEntry where TData : class
+    public abstract class DetailsEntry<TDetails, TData> : DetailsEntry where TData : class, new()
     {
         private readonly DetailsStub<TDetails, TData> stub;
 
@@ -48,7 +48,10 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             return result;
         }
 
-        protected abstract TData CreateData(TDetails details);
+        protected virtual TData CreateData(TDetails details)
+        {
+            return new TData();
+        }
 
         internal override object GetItem(object details)
         {
@@ -403,11 +406,6 @@ namespace Microsoft.LightSwitch.Details.Framework
                 SetImplementationValue = setImplementationValue;
                 OnValueChanged = onValueChanged;
             }
-
-            protected override Data CreateData(TDetails details)
-            {
-                return new Data();
-            }
         }
     }
 
@@ -435,11 +433,6 @@ namespace Microsoft.LightSwitch.Details.Framework
                 OnValueChanged = onValueChanged;
                 EntityDetails.RegisterRefresh(typeof(TDetails), name, details => refresh((TDetails)(object)details));
             }
-
-            protected override Data CreateData(TDetails details)
-            {
-                return new Data();
-            }
         }
     }
 
@@ -459,11 +452,6 @@ namespace Microsoft.LightSwitch.Details.Framework
             {
                 GetReferencedEntities = getReferencedEntities;
                 GetEntityCollection = getEntityCollection;
-            }
-
-            protected override Data CreateData(TDetails details)
-            {
-                return new Data();
             }
         }
     }
