@@ -144,8 +144,7 @@ namespace LightSwitchApplication.Implementation
             // The host is read once into a local, so a concurrent Initialize cannot swap it
             // between the check and the call.
             global::Microsoft.LightSwitch.Internal.IEntityImplementationHost host = this.__host;
-            if (((host != null)
-                        && (host != null)))
+            if ((host != null))
             {
                 host.RaisePropertyChanged("PromiseOrders");
             }
@@ -176,8 +175,7 @@ namespace LightSwitchApplication.Implementation
         private void OnPromiseOrderDetail_PromiseProductChanged()
         {
             global::Microsoft.LightSwitch.Internal.IEntityImplementationHost host = this.__host;
-            if (((host != null)
-                        && (host != null)))
+            if ((host != null))
             {
                 // Before Initialize has run the host is null and no notification is sent.
                 host.RaisePropertyChanged("PromiseProduct");
@@ -277,8 +275,7 @@ namespace LightSwitchApplication.Implementation
             {
                 this.PromiseOrders = ((global::LightSwitchApplication.Implementation.PromiseOrders)(value));
                 global::Microsoft.LightSwitch.Internal.IEntityImplementationHost host = this.__host;
-                if (((host != null)
-                            && (host != null)))
+                if ((host != null))
                 {
                     // Raised explicitly so the host hears of the navigation change even though the
                     // assignment above went through the relationship manager.
@@ -299,8 +296,7 @@ namespace LightSwitchApplication.Implementation
                 // PromiseProduct implementation.
                 this.PromiseProduct = ((global::LightSwitchApplication.Implementation.PromiseProduct)(value));
                 global::Microsoft.LightSwitch.Internal.IEntityImplementationHost host = this.__host;
-                if (((host != null)
-                            && (host != null)))
+                if ((host != null))
                 {
                     host.RaisePropertyChanged("PromiseProduct");
                 }
@@ -334,8 +330,7 @@ namespace LightSwitchApplication.Implementation
         {
             base.OnPropertyChanged(propertyName);
             global::Microsoft.LightSwitch.Internal.IEntityImplementationHost host = this.__host;
-            if (((host != null)
-                        && (host != null)))
+            if ((host != null))
             {
                 host.RaisePropertyChanged(propertyName);
             }

@@ -174,8 +174,7 @@ namespace LightSwitchApplication.Implementation
             base.OnPropertyChanged(propertyName);
             // Read once into a local so the null check and the call see the same host.
             global::Microsoft.LightSwitch.Internal.IEntityImplementationHost host = this.__host;
-            if (((host != null)
-                        && (host != null)))
+            if ((host != null))
             {
                 // Every change, including RowVersion and Id, is forwarded to the host once one has
                 // been attached.

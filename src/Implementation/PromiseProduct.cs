@@ -165,8 +165,7 @@ namespace LightSwitchApplication.Implementation
             base.OnPropertyChanged(propertyName);
             // The host is read once into a local so the check and the call use the same reference.
             global::Microsoft.LightSwitch.Internal.IEntityImplementationHost host = this.__host;
-            if (((host != null)
-                        && (host != null)))
+            if ((host != null))
             {
                 // Forwards the change only after the base Entity Framework event has fired.
                 host.RaisePropertyChanged(propertyName);
