@@ -269,12 +269,12 @@ namespace LightSwitchApplication
                 
                 private static System.Int32 _Id_GetImplementationValue(PromiseOrderDetail.DetailsClass d)
                 {
-                    return ((PromiseOrderDetail.DetailsClass.IImplementation)(d.ImplementationEntity)).Id;
+                    return d.ImplementationEntity.Id;
                 }
                 
                 private static void _Id_SetImplementationValue(PromiseOrderDetail.DetailsClass d, System.Int32 v)
                 {
-                    ((PromiseOrderDetail.DetailsClass.IImplementation)(d.ImplementationEntity)).Id = v;
+                    d.ImplementationEntity.Id = v;
                 }
                 
                 private static void _Id_OnValueChanged(PromiseOrderDetail e)
@@ -298,12 +298,12 @@ namespace LightSwitchApplication
                 
                 private static System.Byte[] _RowVersion_GetImplementationValue(PromiseOrderDetail.DetailsClass d)
                 {
-                    return ((PromiseOrderDetail.DetailsClass.IImplementation)(d.ImplementationEntity)).RowVersion;
+                    return d.ImplementationEntity.RowVersion;
                 }
                 
                 private static void _RowVersion_SetImplementationValue(PromiseOrderDetail.DetailsClass d, System.Byte[] v)
                 {
-                    ((PromiseOrderDetail.DetailsClass.IImplementation)(d.ImplementationEntity)).RowVersion = v;
+                    d.ImplementationEntity.RowVersion = v;
                 }
                 
                 private static void _RowVersion_OnValueChanged(PromiseOrderDetail e)
@@ -327,12 +327,12 @@ namespace LightSwitchApplication
                 
                 private static System.Int32 _ProductQuantity_GetImplementationValue(PromiseOrderDetail.DetailsClass d)
                 {
-                    return ((PromiseOrderDetail.DetailsClass.IImplementation)(d.ImplementationEntity)).ProductQuantity;
+                    return d.ImplementationEntity.ProductQuantity;
                 }
                 
                 private static void _ProductQuantity_SetImplementationValue(PromiseOrderDetail.DetailsClass d, System.Int32 v)
                 {
-                    ((PromiseOrderDetail.DetailsClass.IImplementation)(d.ImplementationEntity)).ProductQuantity = v;
+                    d.ImplementationEntity.ProductQuantity = v;
                 }
                 
                 private static void _ProductQuantity_OnValueChanged(PromiseOrderDetail e)
@@ -356,7 +356,7 @@ namespace LightSwitchApplication
                 
                 private static Microsoft.LightSwitch.Internal.IEntityImplementation _PromiseOrders_GetCoreImplementationValue(PromiseOrderDetail.DetailsClass d)
                 {
-                    return ((PromiseOrderDetail.DetailsClass.IImplementation)(d.ImplementationEntity)).PromiseOrders;
+                    return d.ImplementationEntity.PromiseOrders;
                 }
                 
                 private static global::LightSwitchApplication.PromiseOrders _PromiseOrders_GetImplementationValue(PromiseOrderDetail.DetailsClass d)
@@ -395,7 +395,7 @@ namespace LightSwitchApplication
                 
                 private static Microsoft.LightSwitch.Internal.IEntityImplementation _PromiseProduct_GetCoreImplementationValue(PromiseOrderDetail.DetailsClass d)
                 {
-                    return ((PromiseOrderDetail.DetailsClass.IImplementation)(d.ImplementationEntity)).PromiseProduct;
+                    return d.ImplementationEntity.PromiseProduct;
                 }
                 
                 private static global::LightSwitchApplication.PromiseProduct _PromiseProduct_GetImplementationValue(PromiseOrderDetail.DetailsClass d)
