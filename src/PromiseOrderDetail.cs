@@ -158,8 +158,7 @@ namespace LightSwitchApplication
             
             private static bool __PromiseOrderDetail_AllowSaveWithErrors(PromiseOrderDetail e)
             {
-                bool _result = default(bool);
-                return _result;
+                return false;
             }
             
             /// <summary>Initializes a new instance of the DetailsClass class.</summary>
@@ -259,8 +258,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Id_ComputeIsReadOnly(PromiseOrderDetail e)
                 {
-                    bool _result = false;
-                    return _result;
+                    return false;
                 }
                 
                 private static void _Id_Validate(PromiseOrderDetail e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -288,8 +286,7 @@ namespace LightSwitchApplication
                 
                 private static bool _RowVersion_ComputeIsReadOnly(PromiseOrderDetail e)
                 {
-                    bool _result = false;
-                    return _result;
+                    return false;
                 }
                 
                 private static void _RowVersion_Validate(PromiseOrderDetail e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -317,8 +314,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ProductQuantity_ComputeIsReadOnly(PromiseOrderDetail e)
                 {
-                    bool _result = false;
-                    return _result;
+                    return false;
                 }
                 
                 private static void _ProductQuantity_Validate(PromiseOrderDetail e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -346,8 +342,7 @@ namespace LightSwitchApplication
                 
                 private static bool _PromiseOrders_ComputeIsReadOnly(PromiseOrderDetail e)
                 {
-                    bool _result = false;
-                    return _result;
+                    return false;
                 }
                 
                 private static void _PromiseOrders_Validate(PromiseOrderDetail e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -385,8 +380,7 @@ namespace LightSwitchApplication
                 
                 private static bool _PromiseProduct_ComputeIsReadOnly(PromiseOrderDetail e)
                 {
-                    bool _result = false;
-                    return _result;
+                    return false;
                 }
                 
                 private static void _PromiseProduct_Validate(PromiseOrderDetail e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)

@@ -170,8 +170,7 @@ namespace LightSwitchApplication
             }
             private static bool __PromiseProduct_AllowSaveWithErrors(global::LightSwitchApplication.PromiseProduct e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             #endregion
             /// <summary>
@@ -246,8 +245,7 @@ namespace LightSwitchApplication
                 #region Computation
                 private static bool _Id_ComputeIsReadOnly(global::LightSwitchApplication.PromiseProduct e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 #endregion
                 #region Validation
@@ -289,8 +287,7 @@ namespace LightSwitchApplication
                 #region Computation
                 private static bool _RowVersion_ComputeIsReadOnly(global::LightSwitchApplication.PromiseProduct e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 #endregion
                 #region Validation
@@ -332,8 +329,7 @@ namespace LightSwitchApplication
                 #region Computation
                 private static bool _ProductName_ComputeIsReadOnly(global::LightSwitchApplication.PromiseProduct e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 #endregion
                 #region Validation
@@ -375,8 +371,7 @@ namespace LightSwitchApplication
                 #region Computation
                 private static bool _ProductPrice_ComputeIsReadOnly(global::LightSwitchApplication.PromiseProduct e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 #endregion
                 #region Validation

@@ -19,8 +19,7 @@ namespace LightSwitchApplication.Implementation
         {
             // Returns every order in the PromiseOrdersSet; no filter on user name is applied here
             // despite the query name.
-            global::System.Linq.IQueryable<global::LightSwitchApplication.Implementation.PromiseOrders> result = this.GetQuery<global::LightSwitchApplication.Implementation.PromiseOrders>("PromiseOrdersSet");
-            return result;
+            return this.GetQuery<global::LightSwitchApplication.Implementation.PromiseOrders>("PromiseOrdersSet");
         }
         
         /// <summary>
