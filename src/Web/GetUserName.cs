@@ -11,11 +11,11 @@ namespace LightSwitchApplication.Web
         {
 
             // The context is disposed at the end of the block, after the name has been written.
-            using (ServerApplicationContext dataWorkspace = ServerApplicationContext.CreateContext())
+            using (ServerApplicationContext serverContext = ServerApplicationContext.CreateContext())
             {
                 context.Response.ContentType = "text/plain";
                 // The cast assumes the current user is a ServerUser and throws otherwise.
-                context.Response.Write(((ServerUser)dataWorkspace.Application.User).Name);
+                context.Response.Write(((ServerUser)serverContext.Application.User).Name);
             }
 
         }
